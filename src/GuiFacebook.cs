@@ -84,16 +84,16 @@ public class GuiFacebook : GuiWindow
 	
 	/// <summary>
 	/// Opens the short group link, then the full address as well if OpenURL returned within one
-	/// second of level time. Example: t = 10.0 and the call returns at 10.4, so the 0.4 difference
+	/// second of real time. Example: t = 10.0 and the call returns at 10.4, so the 0.4 difference
 	/// is at most 1 and the full page also opens.
 	/// </summary>
 	public static void OpenFacebookPage()
 	{
-		float t = Time.timeSinceLevelLoad;
+		float t = Time.realtimeSinceStartup;
 		
 		Application.OpenURL( instance.facebookShortURL );
 		
-		if( Time.timeSinceLevelLoad - t <= 1 )
+		if( Time.realtimeSinceStartup - t <= 1 )
 			Application.OpenURL( instance.facebookFullURL );
 	}
 	

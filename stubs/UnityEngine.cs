@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine, which is not rebuilt: only what the scripts use.
 using System;
+using System.Diagnostics;
 using System.Reflection;
 
 namespace UnityEngine
@@ -43,7 +44,8 @@ namespace UnityEngine
 
 	public static class Time
 	{
-		public static float timeSinceLevelLoad;
+		private static Stopwatch clock = Stopwatch.StartNew();
+		public static float realtimeSinceStartup { get { return (float)clock.Elapsed.TotalSeconds; } }
 	}
 
 	public static class Application
